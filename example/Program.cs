@@ -47,14 +47,15 @@ namespace Example
                 }
 
                 MethodInfo fill = callout.GetType().GetMethod("FillMessageObject");
-                fill.Invoke(callout, new object[] { name + " : PerformTask()", "ILBO0009", "Sample failure" });
+                object[] report = { name + " : PerformTask()", "ILBO0009", "Sample failure" };
+                fill.Invoke(callout, report);
                 var messages = (MessageList)manager.GetMessageObject();
                 foreach (string[] entry in messages.Entries)
                 {
                     Console.WriteLine("  FillMessageObject -> message: " + string.Join(", ", entry.Select(Show)));
                 }
                 request.Session.Remove("SessionManager");
-                fill.Invoke(callout, new object[] { name + " : PerformTask()", "ILBO0009", "Sample failure" });
+                fill.Invoke(callout, report);
                 Console.WriteLine("  FillMessageObject without a session manager -> dropped, nothing thrown; messages: " + messages.Entries.Count);
             }
         }
@@ -80,7 +81,7 @@ namespace Example
         {
             return hook.GetParameters().Select(parameter =>
             {
-                Type type = parameter.ParameterType.IsByRef ? parameter.ParameterType.GetElementType() : parameter.ParameterType;
+                Type type = CarriedType(parameter);
                 if (parameter.IsOut) return null;
                 if (type == typeof(string) || type == typeof(object)) return parameter.Name.Substring(1);
                 if (type == typeof(long)) return 1L;
@@ -115,10 +116,15 @@ namespace Example
             }
         }
 
+        /// <summary>The type of the value a parameter carries, by ref or not.</summary>
+        private static Type CarriedType(ParameterInfo parameter)
+        {
+            return parameter.ParameterType.IsByRef ? parameter.ParameterType.GetElementType() : parameter.ParameterType;
+        }
+
         private static string Describe(ParameterInfo parameter)
         {
-            Type type = parameter.ParameterType.IsByRef ? parameter.ParameterType.GetElementType() : parameter.ParameterType;
-            return (parameter.IsOut ? "out " : parameter.ParameterType.IsByRef ? "ref " : "") + type.Name.Split('`')[0] + " " + parameter.Name;
+            return (parameter.IsOut ? "out " : parameter.ParameterType.IsByRef ? "ref " : "") + CarriedType(parameter).Name.Split('`')[0] + " " + parameter.Name;
         }
     }
 }
