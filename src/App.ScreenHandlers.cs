@@ -93,10 +93,8 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                // nodeScreenInfo.OuterXml is read inside the catch block. If nodeScreenInfo is
-                // null, building the message throws a NullReferenceException, and that exception
-                // escapes in place of the original error, so FillMessageObject is never called.
-                this.FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                // A null nodeScreenInfo is written as empty text, so the error is still recorded.
+                this.FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -226,10 +224,8 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                // Building the message reads nodeScreenInfo.OuterXml. A null node makes the catch
-                // block itself throw, which loses the original exception and skips the session
-                // message.
-                this.FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+                // A null nodeScreenInfo is written as empty text, so the error is still recorded.
+                this.FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -245,10 +241,8 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                // nodeScreenInfo.OuterXml is evaluated while the message is built. The node must
-                // be non-null for the message to be recorded and the original exception to be
-                // rethrown.
-                this.FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+                // A null nodeScreenInfo is written as empty text, so the error is still recorded.
+                this.FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1224,7 +1218,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("flmntiesdadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                this.FillMessageObject("flmntiesdadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1236,7 +1230,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("flmntiesdadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                this.FillMessageObject("flmntiesdadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1249,7 +1243,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("flmntiesdadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                this.FillMessageObject("flmntiesdadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1261,7 +1255,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("flmntiesdadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                this.FillMessageObject("flmntiesdadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1274,7 +1268,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("flmntiesdadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                this.FillMessageObject("flmntiesdadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1287,7 +1281,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("flmntiesdadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                this.FillMessageObject("flmntiesdadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1301,7 +1295,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception exx)
             {
-                this.FillMessageObject("flmntiesdadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
+                this.FillMessageObject("flmntiesdadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1314,7 +1308,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception exx)
             {
-                this.FillMessageObject("flmntiesdadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
+                this.FillMessageObject("flmntiesdadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1419,10 +1413,6 @@ namespace App.ScreenHandlers
             }
         }
 
-        /// <summary>
-        /// This hook reports its errors as PreProcess1 with code ILBO0011, even though it belongs
-        /// to the PreProcess2 group, whose other hooks use ILBO0012.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1431,7 +1421,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("flmntiesdadl : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("flmntiesdadl : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1443,7 +1433,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("flmntiesdadl : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("flmntiesdadl : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1523,10 +1513,6 @@ namespace App.ScreenHandlers
             }
         }
 
-        /// <summary>
-        /// This hook reports as PreProcess1 with code ILBO0011, while the other PreProcess3 hooks
-        /// use ILBO0013.
-        /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1535,7 +1521,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("flmntiesdadl : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("flmntiesdadl : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1547,7 +1533,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("flmntiesdadl : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("flmntiesdadl : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1783,7 +1769,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("flmntiesdadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+                this.FillMessageObject("flmntiesdadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1796,7 +1782,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("flmntiesdadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+                this.FillMessageObject("flmntiesdadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1810,7 +1796,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("flmntiesdadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+                this.FillMessageObject("flmntiesdadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1823,7 +1809,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("flmntiesdadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+                this.FillMessageObject("flmntiesdadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1837,7 +1823,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception exx)
             {
-                this.FillMessageObject("flmntiesdadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
+                this.FillMessageObject("flmntiesdadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1850,7 +1836,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception exx)
             {
-                this.FillMessageObject("flmntiesdadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
+                this.FillMessageObject("flmntiesdadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1867,7 +1853,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("flmntiesdadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+                this.FillMessageObject("flmntiesdadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1880,7 +1866,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("flmntiesdadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+                this.FillMessageObject("flmntiesdadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1893,7 +1879,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception exx)
             {
-                this.FillMessageObject("flmntiesdadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
+                this.FillMessageObject("flmntiesdadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }

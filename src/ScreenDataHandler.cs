@@ -94,10 +94,8 @@ namespace App.ScreenHandlers
 		    }
 		    catch (Exception e)
 		    {
-			    // If nodeScreenInfo is null, reading OuterXml here throws NullReferenceException
-			    // inside the catch. That exception escapes in place of the original one, and no
-			    // message is logged.
-			    FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
+			    // A null nodeScreenInfo is written as empty text, so the error is still recorded.
+			    FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", e.Message);
 			    throw new Exception(e.Message,e);
 		    }
 		
@@ -214,9 +212,8 @@ namespace App.ScreenHandlers
             }
             catch (Exception e)
             {
-                // Same as UpdateScreenData: a null nodeScreenInfo makes this catch throw before
-                // logging. The whole node's XML is written into the user message.
-                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
+                // The whole node's XML is written into the user message; a null node as empty text.
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message,e);
             }
         }
@@ -229,8 +226,8 @@ namespace App.ScreenHandlers
             }
             catch (Exception e)
             {
-                // A null nodeScreenInfo throws here, replacing the original exception.
-                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
+                // A null nodeScreenInfo is written as empty text, so the error is still recorded.
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )", "ILBO0017", e.Message);
                 throw new Exception(e.Message,e);
             }
         }
@@ -1249,9 +1246,9 @@ namespace App.ScreenHandlers
             }
             catch (Exception e)
             {
-                // The hook overloads that take nodeScreenInfo share this rule: the catch
-                // dereferences the node, so it must be non-null for the error to be logged.
-                FillMessageObject("flmntslogdlyadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
+                // The hook overloads that take nodeScreenInfo share this rule: a null node is
+                // written as empty text, so the error is still logged.
+                FillMessageObject("flmntslogdlyadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message,e);
             }
         }
@@ -1265,7 +1262,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception e)
             {
-                FillMessageObject("flmntslogdlyadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
+                FillMessageObject("flmntslogdlyadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message,e);
             }
         }
@@ -1278,7 +1275,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception e)
             {
-                FillMessageObject("flmntslogdlyadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
+                FillMessageObject("flmntslogdlyadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message,e);
             }
         }
@@ -1291,7 +1288,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception e)
             {
-                FillMessageObject("flmntslogdlyadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
+                FillMessageObject("flmntslogdlyadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message,e);
             }
         }
@@ -1304,7 +1301,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception e)
             {
-                FillMessageObject("flmntslogdlyadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
+                FillMessageObject("flmntslogdlyadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message,e);
             }
         }
@@ -1317,7 +1314,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception e)
             {
-                FillMessageObject("flmntslogdlyadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
+                FillMessageObject("flmntslogdlyadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message,e);
             }
         }
@@ -1330,7 +1327,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception e)
             {
-                FillMessageObject("flmntslogdlyadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
+                FillMessageObject("flmntslogdlyadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message,e);
             }
         }
@@ -1343,7 +1340,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception e)
             {
-                FillMessageObject("flmntslogdlyadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
+                FillMessageObject("flmntslogdlyadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message,e);
             }
         }
@@ -1464,7 +1461,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception e)
             {
-                FillMessageObject("flmntslogdlyadl : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("flmntslogdlyadl : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message,e);
             }
         }
@@ -1477,7 +1474,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception e)
             {
-                FillMessageObject("flmntslogdlyadl : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("flmntslogdlyadl : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message,e);
             }
         }
@@ -1568,7 +1565,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception e)
             {
-                FillMessageObject("flmntslogdlyadl : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("flmntslogdlyadl : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message,e);
             }
         }
@@ -1581,7 +1578,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception e)
             {
-                FillMessageObject("flmntslogdlyadl : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("flmntslogdlyadl : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message,e);
             }
         }
@@ -1811,7 +1808,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception e)
             {
-                FillMessageObject("flmntslogdlyadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
+                FillMessageObject("flmntslogdlyadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message,e);
             }
         }
@@ -1825,7 +1822,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception e)
             {
-                FillMessageObject("flmntslogdlyadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
+                FillMessageObject("flmntslogdlyadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message,e);
             }
         }
@@ -1838,7 +1835,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception e)
             {
-                FillMessageObject("flmntslogdlyadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
+                FillMessageObject("flmntslogdlyadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message,e);
             }
         }
@@ -1851,7 +1848,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception e)
             {
-                FillMessageObject("flmntslogdlyadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
+                FillMessageObject("flmntslogdlyadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message,e);
             }
         }
@@ -1864,7 +1861,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception e)
             {
-                FillMessageObject("flmntslogdlyadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
+                FillMessageObject("flmntslogdlyadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message,e);
             }
         }
@@ -1877,7 +1874,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception e)
             {
-                FillMessageObject("flmntslogdlyadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
+                FillMessageObject("flmntslogdlyadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message,e);
             }
         }
@@ -1890,7 +1887,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception e)
             {
-                FillMessageObject("flmntslogdlyadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
+                FillMessageObject("flmntslogdlyadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )", "ILBO0017", e.Message);
                 throw new Exception(e.Message,e);
             }
         }
@@ -1903,7 +1900,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception e)
             {
-                FillMessageObject("flmntslogdlyadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
+                FillMessageObject("flmntslogdlyadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )", "ILBO0017", e.Message);
                 throw new Exception(e.Message,e);
             }
         }
@@ -1916,7 +1913,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception e)
             {
-                FillMessageObject("flmntslogdlyadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
+                FillMessageObject("flmntslogdlyadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )", "ILBO0017", e.Message);
                 throw new Exception(e.Message,e);
             }
         }

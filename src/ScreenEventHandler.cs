@@ -79,10 +79,8 @@ namespace App.ScreenHandlers
 			}
 			catch(Exception exx)
 			{
-				// This label is built from nodeScreenInfo.OuterXml. If the node is null, building
-				// it throws inside the catch, so no message is recorded and that new exception
-				// propagates instead.
-				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",exx.Message);
+				// A null nodeScreenInfo is written as empty text, so the error is still recorded.
+				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")","ILBO0010",exx.Message);
 				throw new Exception(exx.Message,exx);
 			}
 		}
@@ -205,9 +203,8 @@ namespace App.ScreenHandlers
 			}
 			catch(Exception exx)
 			{
-				// The label reads nodeScreenInfo.OuterXml, so a null node throws here before
-				// FillMessageObject runs.
-				FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016",exx.Message);
+				// A null nodeScreenInfo is written as empty text, so the error is still recorded.
+				FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")","ILBO0016",exx.Message);
 				throw new Exception(exx.Message,exx);
 			}
 		}
@@ -220,7 +217,7 @@ namespace App.ScreenHandlers
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )","ILBO0017",exx.Message);
+				FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )","ILBO0017",exx.Message);
 				throw new Exception(exx.Message,exx);
 			}
 		}
@@ -1115,8 +1112,8 @@ namespace App.ScreenHandlers
 			}
 		}
 		/// <summary>
-		/// The label built in the catch reads nodeScreenInfo.OuterXml, so a null node throws there
-		/// before anything is recorded.
+		/// The label built in the catch reads nodeScreenInfo.OuterXml; a null node is written as
+		/// empty text.
 		/// </summary>
 		public void UpdateScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
 		{
@@ -1127,7 +1124,7 @@ namespace App.ScreenHandlers
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("flmntsjlogcrwdet : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",exx.Message);
+				FillMessageObject("flmntsjlogcrwdet : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")","ILBO0010",exx.Message);
 				throw new Exception(exx.Message,exx);
 			}
 		}
@@ -1140,7 +1137,7 @@ namespace App.ScreenHandlers
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("flmntsjlogcrwdet : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",exx.Message);
+				FillMessageObject("flmntsjlogcrwdet : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")","ILBO0010",exx.Message);
 				throw new Exception(exx.Message,exx);
 			}
 		}
@@ -1156,7 +1153,7 @@ namespace App.ScreenHandlers
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("flmntsjlogcrwdet : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",exx.Message);
+				FillMessageObject("flmntsjlogcrwdet : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")","ILBO0010",exx.Message);
 				throw new Exception(exx.Message,exx);
 			}
 		}
@@ -1168,7 +1165,7 @@ namespace App.ScreenHandlers
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("flmntsjlogcrwdet : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",exx.Message);
+				FillMessageObject("flmntsjlogcrwdet : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")","ILBO0010",exx.Message);
 				throw new Exception(exx.Message,exx);
 			}
 		}
@@ -1181,7 +1178,7 @@ namespace App.ScreenHandlers
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("flmntsjlogcrwdet : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",exx.Message);
+				FillMessageObject("flmntsjlogcrwdet : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")","ILBO0010",exx.Message);
 				throw new Exception(exx.Message,exx);
 			}
 		}
@@ -1194,7 +1191,7 @@ namespace App.ScreenHandlers
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("flmntsjlogcrwdet : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",exx.Message);
+				FillMessageObject("flmntsjlogcrwdet : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")","ILBO0010",exx.Message);
 				throw new Exception(exx.Message,exx);
 			}
 		}
@@ -1206,7 +1203,7 @@ namespace App.ScreenHandlers
 			}
 			catch(Exception exx_local)
 			{
-				FillMessageObject("flmntsjlogcrwdet : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",exx_local.Message);
+				FillMessageObject("flmntsjlogcrwdet : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")","ILBO0010",exx_local.Message);
 				throw new Exception(exx_local.Message,exx_local);
 			}
 		}
@@ -1218,7 +1215,7 @@ namespace App.ScreenHandlers
 			}
 			catch(Exception exx_local)
 			{
-				FillMessageObject("flmntsjlogcrwdet : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")","ILBO0010",exx_local.Message);
+				FillMessageObject("flmntsjlogcrwdet : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")","ILBO0010",exx_local.Message);
 				throw new Exception(exx_local.Message,exx_local);
 			}
 		}
@@ -1330,7 +1327,7 @@ namespace App.ScreenHandlers
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("flmntsjlogcrwdet : PreProcess1()","ILBO0011",exx.Message);
+				FillMessageObject("flmntsjlogcrwdet : PreProcess2()","ILBO0012",exx.Message);
 				throw new Exception(exx.Message,exx);
 			}
 		}
@@ -1342,7 +1339,7 @@ namespace App.ScreenHandlers
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("flmntsjlogcrwdet : PreProcess1()","ILBO0011",exx.Message);
+				FillMessageObject("flmntsjlogcrwdet : PreProcess2()","ILBO0012",exx.Message);
 				throw new Exception(exx.Message,exx);
 			}
 		}
@@ -1426,7 +1423,7 @@ namespace App.ScreenHandlers
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("flmntsjlogcrwdet : PreProcess1()","ILBO0011",exx.Message);
+				FillMessageObject("flmntsjlogcrwdet : PreProcess3()","ILBO0013",exx.Message);
 				throw new Exception(exx.Message,exx);
 			}
 		}
@@ -1438,7 +1435,7 @@ namespace App.ScreenHandlers
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("flmntsjlogcrwdet : PreProcess1()","ILBO0011",exx.Message);
+				FillMessageObject("flmntsjlogcrwdet : PreProcess3()","ILBO0013",exx.Message);
 				throw new Exception(exx.Message,exx);
 			}
 		}
@@ -1641,8 +1638,8 @@ namespace App.ScreenHandlers
 			}
 		}
 		/// <summary>
-		/// The label built in the catch dereferences nodeScreenInfo, so a null node throws before
-		/// anything is recorded.
+		/// The label built in the catch reads nodeScreenInfo.OuterXml; a null node is written as
+		/// empty text.
 		/// </summary>
 		public void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
 		{
@@ -1652,7 +1649,7 @@ namespace App.ScreenHandlers
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("flmntsjlogcrwdet : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016",exx.Message);
+				FillMessageObject("flmntsjlogcrwdet : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")","ILBO0016",exx.Message);
 				throw new Exception(exx.Message,exx);
 			}
 		}
@@ -1664,7 +1661,7 @@ namespace App.ScreenHandlers
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("flmntsjlogcrwdet : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016",exx.Message);
+				FillMessageObject("flmntsjlogcrwdet : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")","ILBO0016",exx.Message);
 				throw new Exception(exx.Message,exx);
 			}
 		}
@@ -1676,7 +1673,7 @@ namespace App.ScreenHandlers
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("flmntsjlogcrwdet : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016",exx.Message);
+				FillMessageObject("flmntsjlogcrwdet : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")","ILBO0016",exx.Message);
 				throw new Exception(exx.Message,exx);
 			}
 		}
@@ -1688,7 +1685,7 @@ namespace App.ScreenHandlers
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("flmntsjlogcrwdet : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016",exx.Message);
+				FillMessageObject("flmntsjlogcrwdet : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")","ILBO0016",exx.Message);
 				throw new Exception(exx.Message,exx);
 			}
 		}
@@ -1700,7 +1697,7 @@ namespace App.ScreenHandlers
 			}
 			catch(Exception exx_local)
 			{
-				FillMessageObject("flmntsjlogcrwdet : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016",exx_local.Message);
+				FillMessageObject("flmntsjlogcrwdet : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")","ILBO0016",exx_local.Message);
 				throw new Exception(exx_local.Message,exx_local);
 			}
 		}
@@ -1712,7 +1709,7 @@ namespace App.ScreenHandlers
 			}
 			catch(Exception exx_local)
 			{
-				FillMessageObject("flmntsjlogcrwdet : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")","ILBO0016",exx_local.Message);
+				FillMessageObject("flmntsjlogcrwdet : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")","ILBO0016",exx_local.Message);
 				throw new Exception(exx_local.Message,exx_local);
 			}
 		}
@@ -1728,7 +1725,7 @@ namespace App.ScreenHandlers
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("flmntsjlogcrwdet : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )","ILBO0017",exx.Message);
+				FillMessageObject("flmntsjlogcrwdet : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )","ILBO0017",exx.Message);
 				throw new Exception(exx.Message,exx);
 			}
 		}
@@ -1740,7 +1737,7 @@ namespace App.ScreenHandlers
 			}
 			catch(Exception exx)
 			{
-				FillMessageObject("flmntsjlogcrwdet : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )","ILBO0017",exx.Message);
+				FillMessageObject("flmntsjlogcrwdet : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )","ILBO0017",exx.Message);
 				throw new Exception(exx.Message,exx);
 			}
 		}
@@ -1752,7 +1749,7 @@ namespace App.ScreenHandlers
 			}
 			catch(Exception exx_local)
 			{
-				FillMessageObject("flmntsjlogcrwdet : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )","ILBO0017",exx_local.Message);
+				FillMessageObject("flmntsjlogcrwdet : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )","ILBO0017",exx_local.Message);
 				throw new Exception(exx_local.Message,exx_local);
 			}
 		}

@@ -85,10 +85,8 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                // Building this label reads nodeScreenInfo.OuterXml. If nodeScreenInfo is null,
-                // that read throws a NullReferenceException from inside the catch. That exception
-                // leaves the method instead of the original one, and FillMessageObject is skipped.
-                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                // A null nodeScreenInfo is written as empty text, so the error is still recorded.
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -202,9 +200,8 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                // As in UpdateScreenData, a null nodeScreenInfo makes the label itself throw
-                // before FillMessageObject is reached.
-                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+                // A null nodeScreenInfo is written as empty text, so the error is still recorded.
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -219,7 +216,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1156,9 +1153,8 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                // A null nodeScreenInfo makes this label throw from inside the catch, so the
-                // outgoing exception is a NullReferenceException and no entry is added.
-                FillMessageObject("ScreenEventLogger : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                // A null nodeScreenInfo is written as empty text, so the error is still recorded.
+                FillMessageObject("ScreenEventLogger : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1169,7 +1165,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("ScreenEventLogger : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("ScreenEventLogger : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1184,7 +1180,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("ScreenEventLogger : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("ScreenEventLogger : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1195,7 +1191,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("ScreenEventLogger : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("ScreenEventLogger : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1207,7 +1203,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("ScreenEventLogger : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("ScreenEventLogger : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1218,7 +1214,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("ScreenEventLogger : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("ScreenEventLogger : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1230,7 +1226,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex1)
             {
-                FillMessageObject("ScreenEventLogger : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
+                FillMessageObject("ScreenEventLogger : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -1241,7 +1237,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex1)
             {
-                FillMessageObject("ScreenEventLogger : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
+                FillMessageObject("ScreenEventLogger : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -1361,7 +1357,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("ScreenEventLogger : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("ScreenEventLogger : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1373,7 +1369,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("ScreenEventLogger : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("ScreenEventLogger : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1465,7 +1461,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("ScreenEventLogger : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("ScreenEventLogger : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1477,7 +1473,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("ScreenEventLogger : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("ScreenEventLogger : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1694,7 +1690,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("ScreenEventLogger : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+                FillMessageObject("ScreenEventLogger : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1705,7 +1701,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("ScreenEventLogger : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+                FillMessageObject("ScreenEventLogger : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1717,7 +1713,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("ScreenEventLogger : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+                FillMessageObject("ScreenEventLogger : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1728,7 +1724,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("ScreenEventLogger : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+                FillMessageObject("ScreenEventLogger : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1740,7 +1736,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex1)
             {
-                FillMessageObject("ScreenEventLogger : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
+                FillMessageObject("ScreenEventLogger : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -1751,7 +1747,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex1)
             {
-                FillMessageObject("ScreenEventLogger : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
+                FillMessageObject("ScreenEventLogger : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -1766,7 +1762,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("ScreenEventLogger : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+                FillMessageObject("ScreenEventLogger : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1778,7 +1774,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("ScreenEventLogger : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+                FillMessageObject("ScreenEventLogger : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1790,7 +1786,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex1)
             {
-                FillMessageObject("ScreenEventLogger : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex1.Message);
+                FillMessageObject("ScreenEventLogger : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )", "ILBO0017", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }

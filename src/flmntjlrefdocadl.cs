@@ -97,7 +97,7 @@ namespace App.ScreenHandlers
             {
                 // The label includes the whole screen node as XML, so the message can be as long
                 // as the screen data.
-                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -209,7 +209,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -221,7 +221,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1201,7 +1201,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("flmntjlrefdocadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("flmntjlrefdocadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1213,7 +1213,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("flmntjlrefdocadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("flmntjlrefdocadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1229,7 +1229,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("flmntjlrefdocadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("flmntjlrefdocadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1241,7 +1241,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("flmntjlrefdocadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("flmntjlrefdocadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1253,7 +1253,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("flmntjlrefdocadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("flmntjlrefdocadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1265,7 +1265,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("flmntjlrefdocadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+                FillMessageObject("flmntjlrefdocadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1277,7 +1277,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex1)
             {
-                FillMessageObject("flmntjlrefdocadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
+                FillMessageObject("flmntjlrefdocadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -1289,7 +1289,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex1)
             {
-                FillMessageObject("flmntjlrefdocadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex1.Message);
+                FillMessageObject("flmntjlrefdocadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -1402,10 +1402,6 @@ namespace App.ScreenHandlers
             }
         }
 
-        /// <summary>
-        /// A failure here is reported with the label "PreProcess1()" and code "ILBO0011", not with
-        /// the PreProcess2 label and code.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1414,7 +1410,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("flmntjlrefdocadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("flmntjlrefdocadl : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1427,7 +1423,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("flmntjlrefdocadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("flmntjlrefdocadl : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1510,10 +1506,6 @@ namespace App.ScreenHandlers
             }
         }
 
-        /// <summary>
-        /// A failure here is reported with the label "PreProcess1()" and code "ILBO0011", not with
-        /// the PreProcess3 label and code.
-        /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
             try
@@ -1522,7 +1514,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("flmntjlrefdocadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("flmntjlrefdocadl : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1535,7 +1527,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("flmntjlrefdocadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("flmntjlrefdocadl : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1760,7 +1752,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("flmntjlrefdocadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+                FillMessageObject("flmntjlrefdocadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1772,7 +1764,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("flmntjlrefdocadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+                FillMessageObject("flmntjlrefdocadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1784,7 +1776,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("flmntjlrefdocadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+                FillMessageObject("flmntjlrefdocadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1796,7 +1788,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("flmntjlrefdocadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
+                FillMessageObject("flmntjlrefdocadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1808,7 +1800,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex1)
             {
-                FillMessageObject("flmntjlrefdocadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
+                FillMessageObject("flmntjlrefdocadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -1820,7 +1812,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex1)
             {
-                FillMessageObject("flmntjlrefdocadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex1.Message);
+                FillMessageObject("flmntjlrefdocadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }
@@ -1836,7 +1828,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("flmntjlrefdocadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+                FillMessageObject("flmntjlrefdocadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1848,7 +1840,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("flmntjlrefdocadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+                FillMessageObject("flmntjlrefdocadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1860,7 +1852,7 @@ namespace App.ScreenHandlers
             }
             catch (Exception ex1)
             {
-                FillMessageObject("flmntjlrefdocadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex1.Message);
+                FillMessageObject("flmntjlrefdocadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )", "ILBO0017", ex1.Message);
                 throw new Exception(ex1.Message, ex1);
             }
         }

@@ -132,7 +132,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             {
                 // Concatenates the method name and arguments, including the whole screen XML, into
                 // the text recorded with the error.
-                string[] temp_arr_str = {"ep_ui_prf : UpdateScreenData(sTabName = \"" , sTabName , "\", nodeScreenInfo =\"" , nodeScreenInfo.OuterXml , "\")"};
+                string[] temp_arr_str = {"ep_ui_prf : UpdateScreenData(sTabName = \"" , sTabName , "\", nodeScreenInfo =\"" , nodeScreenInfo?.OuterXml , "\")"};
                 FillMessageObject(string.Concat(temp_arr_str), "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             } //catch [2]
@@ -380,7 +380,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"ep_ui_prf : GetScreenData(sTabName = \"" , sTabName , "\", nodeScreenInfo = \"" , nodeScreenInfo.OuterXml , "\")"};
+                string[] temp_arr_str = {"ep_ui_prf : GetScreenData(sTabName = \"" , sTabName , "\", nodeScreenInfo = \"" , nodeScreenInfo?.OuterXml , "\")"};
                 FillMessageObject(string.Concat(temp_arr_str), "ILBO0016", e.Message);
                 throw new Exception(e.Message, e);
             } //catch [2]
@@ -407,7 +407,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"ep_ui_prf : GetTaskData(sTabName = \"" , sTabName , "\", sTaskName = \"" , sTaskName , "\",  nodeScreenInfo = \"" , nodeScreenInfo.OuterXml , "\" )"};
+                string[] temp_arr_str = {"ep_ui_prf : GetTaskData(sTabName = \"" , sTabName , "\", sTaskName = \"" , sTaskName , "\",  nodeScreenInfo = \"" , nodeScreenInfo?.OuterXml , "\" )"};
                 FillMessageObject(string.Concat(temp_arr_str), "ILBO0017", e.Message);
                 throw new Exception(e.Message, e);
             } //catch [2]
@@ -1998,7 +1998,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             {
                 // The UpdateScreenData stage hooks record the full screen XML alongside the tab
                 // name.
-                string[] temp_arr_str = {"flmntpisplrepmod : UpdateScreenData(sTabName = \"" ,sTabName ,"\", nodeScreenInfo =\"" ,nodeScreenInfo.OuterXml ,"\")"};
+                string[] temp_arr_str = {"flmntpisplrepmod : UpdateScreenData(sTabName = \"" ,sTabName ,"\", nodeScreenInfo =\"" ,nodeScreenInfo?.OuterXml ,"\")"};
                 FillMessageObject(string.Concat(temp_arr_str), "ILBO0010", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
@@ -2036,7 +2036,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : UpdateScreenData(sTabName = \"" ,sTabName ,"\", nodeScreenInfo =\"" ,nodeScreenInfo.OuterXml ,"\")"};
+                string[] temp_arr_str = {"flmntpisplrepmod : UpdateScreenData(sTabName = \"" ,sTabName ,"\", nodeScreenInfo =\"" ,nodeScreenInfo?.OuterXml ,"\")"};
                 FillMessageObject(string.Concat(temp_arr_str), "ILBO0010", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
@@ -2060,7 +2060,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : UpdateScreenData(sTabName = \"" ,sTabName ,"\", nodeScreenInfo =\"" ,nodeScreenInfo.OuterXml ,"\")"};
+                string[] temp_arr_str = {"flmntpisplrepmod : UpdateScreenData(sTabName = \"" ,sTabName ,"\", nodeScreenInfo =\"" ,nodeScreenInfo?.OuterXml ,"\")"};
                 FillMessageObject(string.Concat(temp_arr_str), "ILBO0010", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
@@ -2084,7 +2084,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : UpdateScreenData(sTabName = \"" ,sTabName ,"\", nodeScreenInfo =\"" ,nodeScreenInfo.OuterXml ,"\")"};
+                string[] temp_arr_str = {"flmntpisplrepmod : UpdateScreenData(sTabName = \"" ,sTabName ,"\", nodeScreenInfo =\"" ,nodeScreenInfo?.OuterXml ,"\")"};
                 FillMessageObject(string.Concat(temp_arr_str), "ILBO0010", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
@@ -2108,7 +2108,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : UpdateScreenData(sTabName = \"" ,sTabName ,"\", nodeScreenInfo =\"" ,nodeScreenInfo.OuterXml ,"\")"};
+                string[] temp_arr_str = {"flmntpisplrepmod : UpdateScreenData(sTabName = \"" ,sTabName ,"\", nodeScreenInfo =\"" ,nodeScreenInfo?.OuterXml ,"\")"};
                 FillMessageObject(string.Concat(temp_arr_str), "ILBO0010", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
@@ -2130,7 +2130,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : UpdateScreenData(sTabName = \"" ,sTabName ,"\", nodeScreenInfo =\"" ,nodeScreenInfo.OuterXml ,"\")"};
+                string[] temp_arr_str = {"flmntpisplrepmod : UpdateScreenData(sTabName = \"" ,sTabName ,"\", nodeScreenInfo =\"" ,nodeScreenInfo?.OuterXml ,"\")"};
                 FillMessageObject(string.Concat(temp_arr_str), "ILBO0010", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
@@ -2151,7 +2151,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : UpdateScreenData(sTabName = \"" ,sTabName ,"\", nodeScreenInfo =\"" ,nodeScreenInfo.OuterXml ,"\")"};
+                string[] temp_arr_str = {"flmntpisplrepmod : UpdateScreenData(sTabName = \"" ,sTabName ,"\", nodeScreenInfo =\"" ,nodeScreenInfo?.OuterXml ,"\")"};
                 FillMessageObject(string.Concat(temp_arr_str), "ILBO0010", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
@@ -2174,7 +2174,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : UpdateScreenData(sTabName = \"" ,sTabName ,"\", nodeScreenInfo =\"" ,nodeScreenInfo.OuterXml ,"\")"};
+                string[] temp_arr_str = {"flmntpisplrepmod : UpdateScreenData(sTabName = \"" ,sTabName ,"\", nodeScreenInfo =\"" ,nodeScreenInfo?.OuterXml ,"\")"};
                 FillMessageObject(string.Concat(temp_arr_str), "ILBO0010", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
@@ -2389,7 +2389,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                FillMessageObject("flmntpisplrepmod : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("flmntpisplrepmod : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
             finally
@@ -2413,7 +2413,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                FillMessageObject("flmntpisplrepmod : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("flmntpisplrepmod : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
             finally
@@ -2579,7 +2579,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                FillMessageObject("flmntpisplrepmod : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("flmntpisplrepmod : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
             finally
@@ -2603,7 +2603,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                FillMessageObject("flmntpisplrepmod : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("flmntpisplrepmod : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
             finally
@@ -2987,7 +2987,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : GetScreenData(sTabName = \"" , sTabName , "\", nodeScreenInfo = \"" , nodeScreenInfo.OuterXml , "\")"};
+                string[] temp_arr_str = {"flmntpisplrepmod : GetScreenData(sTabName = \"" , sTabName , "\", nodeScreenInfo = \"" , nodeScreenInfo?.OuterXml , "\")"};
                 FillMessageObject(string.Concat(temp_arr_str), "ILBO0016", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
@@ -3010,7 +3010,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : GetScreenData(sTabName = \"" , sTabName , "\", nodeScreenInfo = \"" , nodeScreenInfo.OuterXml , "\")"};
+                string[] temp_arr_str = {"flmntpisplrepmod : GetScreenData(sTabName = \"" , sTabName , "\", nodeScreenInfo = \"" , nodeScreenInfo?.OuterXml , "\")"};
                 FillMessageObject(string.Concat(temp_arr_str), "ILBO0016", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
@@ -3033,7 +3033,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : GetScreenData(sTabName = \"" , sTabName , "\", nodeScreenInfo = \"" , nodeScreenInfo.OuterXml , "\")"};
+                string[] temp_arr_str = {"flmntpisplrepmod : GetScreenData(sTabName = \"" , sTabName , "\", nodeScreenInfo = \"" , nodeScreenInfo?.OuterXml , "\")"};
                 FillMessageObject(string.Concat(temp_arr_str), "ILBO0016", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
@@ -3055,7 +3055,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : GetScreenData(sTabName = \"" , sTabName , "\", nodeScreenInfo = \"" , nodeScreenInfo.OuterXml , "\")"};
+                string[] temp_arr_str = {"flmntpisplrepmod : GetScreenData(sTabName = \"" , sTabName , "\", nodeScreenInfo = \"" , nodeScreenInfo?.OuterXml , "\")"};
                 FillMessageObject(string.Concat(temp_arr_str), "ILBO0016", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
@@ -3076,7 +3076,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : GetScreenData(sTabName = \"" , sTabName , "\", nodeScreenInfo = \"" , nodeScreenInfo.OuterXml , "\")"};
+                string[] temp_arr_str = {"flmntpisplrepmod : GetScreenData(sTabName = \"" , sTabName , "\", nodeScreenInfo = \"" , nodeScreenInfo?.OuterXml , "\")"};
                 FillMessageObject(string.Concat(temp_arr_str), "ILBO0016", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
@@ -3099,7 +3099,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : GetScreenData(sTabName = \"" , sTabName , "\", nodeScreenInfo = \"" , nodeScreenInfo.OuterXml , "\")"};
+                string[] temp_arr_str = {"flmntpisplrepmod : GetScreenData(sTabName = \"" , sTabName , "\", nodeScreenInfo = \"" , nodeScreenInfo?.OuterXml , "\")"};
                 FillMessageObject(string.Concat(temp_arr_str), "ILBO0016", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
@@ -3122,7 +3122,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : GetTaskData(sTabName = \"" , sTabName , "\", sTaskName = \"" , sTaskName , "\",  nodeScreenInfo = \"" , nodeScreenInfo.OuterXml , "\" )"};
+                string[] temp_arr_str = {"flmntpisplrepmod : GetTaskData(sTabName = \"" , sTabName , "\", sTaskName = \"" , sTaskName , "\",  nodeScreenInfo = \"" , nodeScreenInfo?.OuterXml , "\" )"};
                 FillMessageObject(string.Concat(temp_arr_str), "ILBO0017", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
@@ -3144,7 +3144,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : GetTaskData(sTabName = \"" , sTabName , "\", sTaskName = \"" , sTaskName , "\",  nodeScreenInfo = \"" , nodeScreenInfo.OuterXml , "\" )"};
+                string[] temp_arr_str = {"flmntpisplrepmod : GetTaskData(sTabName = \"" , sTabName , "\", sTaskName = \"" , sTaskName , "\",  nodeScreenInfo = \"" , nodeScreenInfo?.OuterXml , "\" )"};
                 FillMessageObject(string.Concat(temp_arr_str), "ILBO0017", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
@@ -3165,7 +3165,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : GetTaskData(sTabName = \"" , sTabName , "\", sTaskName = \"" , sTaskName , "\",  nodeScreenInfo = \"" , nodeScreenInfo.OuterXml , "\" )"};
+                string[] temp_arr_str = {"flmntpisplrepmod : GetTaskData(sTabName = \"" , sTabName , "\", sTaskName = \"" , sTaskName , "\",  nodeScreenInfo = \"" , nodeScreenInfo?.OuterXml , "\" )"};
                 FillMessageObject(string.Concat(temp_arr_str), "ILBO0017", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
