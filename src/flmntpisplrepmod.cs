@@ -132,8 +132,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             {
                 // Concatenates the method name and arguments, including the whole screen XML, into
                 // the text recorded with the error.
-                string[] temp_arr_str = {"ep_ui_prf : UpdateScreenData(sTabName = \"" , sTabName , "\", nodeScreenInfo =\"" , nodeScreenInfo?.OuterXml , "\")"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0010", e.Message);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             } //catch [2]
             finally
@@ -208,8 +207,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = { "ep_ui_prf : PerformTask(sControlID = \"", sControlID, "\",  sEventName = \"", sEventName, "\", sEventDetails = \"", sEventDetails, "\")" };
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0009", e.Message);
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 throw new Exception(e.Message, e);
             } //catch [2]
             finally
@@ -235,8 +233,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"ep_ui_prf : GetDataItemInstances(sLinkID = \"" , sLinkID , "\", sDataItemName = \"" , sDataItemName , "\")"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0006", e.Message);
+                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
                 throw new Exception(e.Message, e);
             } //catch [2]
             finally
@@ -380,8 +377,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"ep_ui_prf : GetScreenData(sTabName = \"" , sTabName , "\", nodeScreenInfo = \"" , nodeScreenInfo?.OuterXml , "\")"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0016", e.Message);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message, e);
             } //catch [2]
             finally
@@ -407,8 +403,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"ep_ui_prf : GetTaskData(sTabName = \"" , sTabName , "\", sTaskName = \"" , sTaskName , "\",  nodeScreenInfo = \"" , nodeScreenInfo?.OuterXml , "\" )"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0017", e.Message);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )", "ILBO0017", e.Message);
                 throw new Exception(e.Message, e);
             } //catch [2]
             finally
@@ -457,10 +452,9 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             }
             catch (Exception e)
             {
-                // Uses an object array because the context value may be of any type; string.Concat
-                // converts each element to text, and a null element becomes empty.
-                object[] temp_arr_str = { "ep_ui_prf : SetContextValue(sContextName = \"", sContextName, "\", sContextValue = ", sContextValue, ")" };
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0015", e.Message);
+                // The context value may be of any type; it is written as its text, and a null value
+                // as empty.
+                FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
                 throw new Exception(e.Message, e);
             }
             finally
@@ -1711,8 +1705,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : PerformTask(sControlID = \"" ,sControlID ,"\",  sEventName = \"" ,sEventName ,"\", sEventDetails = \"" ,sEventDetails ,"\")"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0009", e.Message);
+                FillMessageObject("flmntpisplrepmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 // Unlike most hooks here, the PerformTask_* stage hooks report a failure by
                 // returning false instead of throwing, after the message has been recorded.
                 // Callers must check the return value to see the failure.
@@ -1736,8 +1729,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : PerformTask(sControlID = \"" ,sControlID ,"\",  sEventName = \"" ,sEventName ,"\", sEventDetails = \"" ,sEventDetails ,"\")"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0009", e.Message);
+                FillMessageObject("flmntpisplrepmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             } //catch [2]
             finally
@@ -1758,8 +1750,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : PerformTask(sControlID = \"" ,sControlID ,"\",  sEventName = \"" ,sEventName ,"\", sEventDetails = \"" ,sEventDetails ,"\")"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0009", e.Message);
+                FillMessageObject("flmntpisplrepmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             } //catch [2]
             finally
@@ -1781,8 +1772,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : PerformTask(sControlID = \"" ,sControlID ,"\",  sEventName = \"" ,sEventName ,"\", sEventDetails = \"" ,sEventDetails ,"\")"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0009", e.Message);
+                FillMessageObject("flmntpisplrepmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             } //catch [2]
             finally
@@ -1804,8 +1794,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : PerformTask(sControlID = \"" ,sControlID ,"\",  sEventName = \"" ,sEventName ,"\", sEventDetails = \"" ,sEventDetails ,"\")"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0009", e.Message);
+                FillMessageObject("flmntpisplrepmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             } //catch [2]
             finally
@@ -1826,8 +1815,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : PerformTask(sControlID = \"" ,sControlID ,"\",  sEventName = \"" ,sEventName ,"\", sEventDetails = \"" ,sEventDetails ,"\")"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0009", e.Message);
+                FillMessageObject("flmntpisplrepmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             } //catch [2]
             finally
@@ -1850,8 +1838,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : PerformTask(sControlID = \"" ,sControlID ,"\",  sEventName = \"" ,sEventName ,"\", sEventDetails = \"" ,sEventDetails ,"\")"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0009", e.Message);
+                FillMessageObject("flmntpisplrepmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             } //catch [2]
             finally
@@ -1872,8 +1859,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : PerformTask(sControlID = \"" ,sControlID ,"\",  sEventName = \"" ,sEventName ,"\", sEventDetails = \"" ,sEventDetails ,"\")"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0009", e.Message);
+                FillMessageObject("flmntpisplrepmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             } //catch [2]
             finally
@@ -1894,8 +1880,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : PerformTask(sControlID = \"" ,sControlID ,"\",  sEventName = \"" ,sEventName ,"\", sEventDetails = \"" ,sEventDetails ,"\")"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0009", e.Message);
+                FillMessageObject("flmntpisplrepmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             } //catch [2]
             finally
@@ -1916,8 +1901,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : PerformTask(sControlID = \"" ,sControlID ,"\",  sEventName = \"" ,sEventName ,"\", sEventDetails = \"" ,sEventDetails ,"\")"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0009", e.Message);
+                FillMessageObject("flmntpisplrepmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             } //catch [2]
             finally
@@ -1938,8 +1922,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : PerformTask(sControlID = \"" ,sControlID ,"\",  sEventName = \"" ,sEventName ,"\", sEventDetails = \"" ,sEventDetails ,"\")"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0009", e.Message);
+                FillMessageObject("flmntpisplrepmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             } //catch [2]
             finally
@@ -1960,8 +1943,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : PerformTask(sControlID = \"" ,sControlID ,"\",  sEventName = \"" ,sEventName ,"\", sEventDetails = \"" ,sEventDetails ,"\")"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0009", e.Message);
+                FillMessageObject("flmntpisplrepmod : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             } //catch [2]
             finally
@@ -1998,8 +1980,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             {
                 // The UpdateScreenData stage hooks record the full screen XML alongside the tab
                 // name.
-                string[] temp_arr_str = {"flmntpisplrepmod : UpdateScreenData(sTabName = \"" ,sTabName ,"\", nodeScreenInfo =\"" ,nodeScreenInfo?.OuterXml ,"\")"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0010", e.Message);
+                FillMessageObject("flmntpisplrepmod : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
             finally
@@ -2036,8 +2017,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : UpdateScreenData(sTabName = \"" ,sTabName ,"\", nodeScreenInfo =\"" ,nodeScreenInfo?.OuterXml ,"\")"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0010", e.Message);
+                FillMessageObject("flmntpisplrepmod : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
             finally
@@ -2060,8 +2040,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : UpdateScreenData(sTabName = \"" ,sTabName ,"\", nodeScreenInfo =\"" ,nodeScreenInfo?.OuterXml ,"\")"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0010", e.Message);
+                FillMessageObject("flmntpisplrepmod : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
             finally
@@ -2084,8 +2063,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : UpdateScreenData(sTabName = \"" ,sTabName ,"\", nodeScreenInfo =\"" ,nodeScreenInfo?.OuterXml ,"\")"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0010", e.Message);
+                FillMessageObject("flmntpisplrepmod : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
             finally
@@ -2108,8 +2086,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : UpdateScreenData(sTabName = \"" ,sTabName ,"\", nodeScreenInfo =\"" ,nodeScreenInfo?.OuterXml ,"\")"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0010", e.Message);
+                FillMessageObject("flmntpisplrepmod : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
             finally
@@ -2130,8 +2107,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : UpdateScreenData(sTabName = \"" ,sTabName ,"\", nodeScreenInfo =\"" ,nodeScreenInfo?.OuterXml ,"\")"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0010", e.Message);
+                FillMessageObject("flmntpisplrepmod : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
             finally
@@ -2151,8 +2127,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : UpdateScreenData(sTabName = \"" ,sTabName ,"\", nodeScreenInfo =\"" ,nodeScreenInfo?.OuterXml ,"\")"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0010", e.Message);
+                FillMessageObject("flmntpisplrepmod : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
             finally
@@ -2174,8 +2149,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : UpdateScreenData(sTabName = \"" ,sTabName ,"\", nodeScreenInfo =\"" ,nodeScreenInfo?.OuterXml ,"\")"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0010", e.Message);
+                FillMessageObject("flmntpisplrepmod : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
             finally
@@ -2987,8 +2961,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : GetScreenData(sTabName = \"" , sTabName , "\", nodeScreenInfo = \"" , nodeScreenInfo?.OuterXml , "\")"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0016", e.Message);
+                FillMessageObject("flmntpisplrepmod : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
             finally
@@ -3010,8 +2983,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : GetScreenData(sTabName = \"" , sTabName , "\", nodeScreenInfo = \"" , nodeScreenInfo?.OuterXml , "\")"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0016", e.Message);
+                FillMessageObject("flmntpisplrepmod : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
             finally
@@ -3033,8 +3005,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : GetScreenData(sTabName = \"" , sTabName , "\", nodeScreenInfo = \"" , nodeScreenInfo?.OuterXml , "\")"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0016", e.Message);
+                FillMessageObject("flmntpisplrepmod : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
             finally
@@ -3055,8 +3026,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : GetScreenData(sTabName = \"" , sTabName , "\", nodeScreenInfo = \"" , nodeScreenInfo?.OuterXml , "\")"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0016", e.Message);
+                FillMessageObject("flmntpisplrepmod : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
             finally
@@ -3076,8 +3046,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : GetScreenData(sTabName = \"" , sTabName , "\", nodeScreenInfo = \"" , nodeScreenInfo?.OuterXml , "\")"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0016", e.Message);
+                FillMessageObject("flmntpisplrepmod : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
             finally
@@ -3099,8 +3068,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : GetScreenData(sTabName = \"" , sTabName , "\", nodeScreenInfo = \"" , nodeScreenInfo?.OuterXml , "\")"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0016", e.Message);
+                FillMessageObject("flmntpisplrepmod : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
             finally
@@ -3122,8 +3090,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : GetTaskData(sTabName = \"" , sTabName , "\", sTaskName = \"" , sTaskName , "\",  nodeScreenInfo = \"" , nodeScreenInfo?.OuterXml , "\" )"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0017", e.Message);
+                FillMessageObject("flmntpisplrepmod : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )", "ILBO0017", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
             finally
@@ -3144,8 +3111,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : GetTaskData(sTabName = \"" , sTabName , "\", sTaskName = \"" , sTaskName , "\",  nodeScreenInfo = \"" , nodeScreenInfo?.OuterXml , "\" )"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0017", e.Message);
+                FillMessageObject("flmntpisplrepmod : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )", "ILBO0017", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
             finally
@@ -3165,8 +3131,7 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
             } //try [2]
             catch (Exception e)
             {
-                string[] temp_arr_str = {"flmntpisplrepmod : GetTaskData(sTabName = \"" , sTabName , "\", sTaskName = \"" , sTaskName , "\",  nodeScreenInfo = \"" , nodeScreenInfo?.OuterXml , "\" )"};
-                FillMessageObject(string.Concat(temp_arr_str), "ILBO0017", e.Message);
+                FillMessageObject("flmntpisplrepmod : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo?.OuterXml + "\" )", "ILBO0017", e.Message);
                 throw new Exception(e.Message,e);
             } //catch [2]
             finally
