@@ -1991,13 +1991,13 @@ namespace App.ScreenHandlers
                 // "SessionManager" and cast to ISessionManager. If there is no current HTTP
                 // context, no session, no entry under that key, or an object of another type, the
                 // failure lands in the empty catch below, so the message is dropped silently.
-                Ramco.VW.RT.Web.Core.ISessionManager sManager = (Ramco.VW.RT.Web.Core.ISessionManager)HttpContext.Current.Session["SessionManager"]; //Retrieves the ISessionManager instance from the current session
-                Ramco.VW.RT.Web.Core.IMessage msg = sManager.GetMessageObject(); //Retrieve the IMessage Instance from ISessionManager
+                ISessionManager sessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"]; //Retrieves the ISessionManager instance from the current session
+                IMessage message = sessionManager.GetMessageObject(); //Retrieve the IMessage Instance from ISessionManager
                 // Adds one entry to the session's message list. The arguments are the error
                 // number, the error text and the method description, followed by an empty string
                 // and the literal "5". Callers pass the method description first and the number
                 // second, and this method reorders them for AddMessage.
-                msg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                message.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {

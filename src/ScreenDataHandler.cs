@@ -2013,11 +2013,11 @@ namespace App.ScreenHandlers
             {
                 // A missing session entry gives null here. The next line then throws
                 // NullReferenceException, which the empty catch below absorbs.
-                ISessionManager _iSM = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage lboMsg = _iSM.GetMessageObject();
+                ISessionManager sessionManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage message = sessionManager.GetMessageObject();
                 // Arguments are code, text, source method, an empty fourth field and the literal
                 // "5", in that order. Keep that order if this call changes.
-                lboMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                message.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             { 

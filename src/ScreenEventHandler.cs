@@ -1854,8 +1854,8 @@ namespace App.ScreenHandlers
 	            // The cast assumes the session entry holds an ISessionManager. A missing entry
 	            // leads to a null dereference on the next line, and that is absorbed by the empty
 	            // catch below.
-	            ISessionManager isessionmanager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-				IMessage message = isessionmanager.GetMessageObject();
+	            ISessionManager sessionManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+				IMessage message = sessionManager.GetMessageObject();
 				// Arguments are passed as error number, message text, then the "method :
 				// arguments" label, which gives the entry its context. The last two values are
 				// passed unchanged on every call.

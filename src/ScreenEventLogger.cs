@@ -1892,11 +1892,11 @@ namespace App.ScreenHandlers
                 // "SessionManager". If there is no current request, no session or no such entry,
                 // the cast or a later member access throws. That exception falls into the empty
                 // catch below, so the message is dropped and nothing is reported.
-                ISessionManager pISManager = (ISessionManager)(HttpContext.Current.Session["SessionManager"]);
-                IMessage ims = pISManager.GetMessageObject();
+                ISessionManager sessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage message = sessionManager.GetMessageObject();
                 // Every entry gets the same last two arguments, an empty string and "5", whatever
                 // the code or method. Only the first three arguments tell entries apart.
-                ims.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                message.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {

@@ -1957,11 +1957,11 @@ namespace App.ScreenHandlers
                 // This reads the session manager stored under the "SessionManager" key. It needs a
                 // current HTTP request that has session state. If there is none, or the key is
                 // missing, the lookup throws and the empty catch below swallows it.
-                ISessionManager IManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage IMsg = IManager.GetMessageObject();
+                ISessionManager sessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage message = sessionManager.GetMessageObject();
                 // The message is added with the error code, the error text and the method label,
                 // an empty fourth argument and the fixed value "5".
-                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                message.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {

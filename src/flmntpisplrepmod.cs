@@ -3291,12 +3291,12 @@ public class flmntpisplrepmod: IILBO,IContext,IIlboCallOut //[0]
                 // Reads the session manager from the current HTTP session under the key
                 // "SessionManager". This needs a live request with session state. Without one, the
                 // lookup or the cast throws, and the catch below absorbs it.
-                ISessionManager ISManager = (ISessionManager) HttpContext.Current.Session["SessionManager"];
+                ISessionManager sessionManager = (ISessionManager) HttpContext.Current.Session["SessionManager"];
                         
                 // Message object should be taken from SessionManager and Added the needed Message details
-                IMessage IMsgObj = ISManager.GetMessageObject();
+                IMessage message = sessionManager.GetMessageObject();
                 // Passing Variable values instead of "String.Empty" will help in building the error message in detail
-                IMsgObj.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty , "5");
+                message.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty , "5");
             } //try[2]
             catch (Exception)
             {	
