@@ -13,8 +13,6 @@ using Plf.Ramco.WebCallout.Interface;
 using System.Xml.XPath;
 using System.Collections;
 using System.Collections.Generic;
-using System.Runtime.Remoting.Messaging;
-using IMessage = Ramco.VW.RT.Web.Core.IMessage;
 using System.Security;
 using System.Web.Services;
 using Ramco.VW.RT.State;
